@@ -1,0 +1,348 @@
+namespace Dorlario.GDE.GDE3_0
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class processHoning_strategy_set
+    {
+
+        private double process_axis_intersection_angleField;
+
+        private bool process_axis_intersection_angleFieldSpecified;
+
+        private double center_distanceField;
+
+        private bool center_distanceFieldSpecified;
+
+        private double radial_infeedField;
+
+        private bool radial_infeedFieldSpecified;
+
+        private double radial_feedField;
+
+        private bool radial_feedFieldSpecified;
+
+        private double oscillating_amplitudeField;
+
+        private bool oscillating_amplitudeFieldSpecified;
+
+        private double oscillating_feedField;
+
+        private bool oscillating_feedFieldSpecified;
+
+        private double rotatory_speed_workpieceField;
+
+        private bool rotatory_speed_workpieceFieldSpecified;
+
+        private string stroke_number_for_sparkling_outField;
+
+        private string dressing_cycleField;
+
+        private double coolant_intensityField;
+
+        private bool coolant_intensityFieldSpecified;
+
+        private processHoning_strategy_setCorrection_settings_honing[] correction_settings_honingField;
+
+        private string set_numberField;
+
+        private DryWetType typeField;
+
+        private bool typeFieldSpecified;
+
+        private FlankTypeAll flankField;
+
+        public double process_axis_intersection_angle
+        {
+            get
+            {
+                return this.process_axis_intersection_angleField;
+            }
+            set
+            {
+                this.process_axis_intersection_angleField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool process_axis_intersection_angleSpecified
+        {
+            get
+            {
+                return this.process_axis_intersection_angleFieldSpecified;
+            }
+            set
+            {
+                this.process_axis_intersection_angleFieldSpecified = value;
+            }
+        }
+
+        public double center_distance
+        {
+            get
+            {
+                return this.center_distanceField;
+            }
+            set
+            {
+                this.center_distanceField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool center_distanceSpecified
+        {
+            get
+            {
+                return this.center_distanceFieldSpecified;
+            }
+            set
+            {
+                this.center_distanceFieldSpecified = value;
+            }
+        }
+
+        public double radial_infeed
+        {
+            get
+            {
+                return this.radial_infeedField;
+            }
+            set
+            {
+                this.radial_infeedField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool radial_infeedSpecified
+        {
+            get
+            {
+                return this.radial_infeedFieldSpecified;
+            }
+            set
+            {
+                this.radial_infeedFieldSpecified = value;
+            }
+        }
+
+        public double radial_feed
+        {
+            get
+            {
+                return this.radial_feedField;
+            }
+            set
+            {
+                this.radial_feedField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool radial_feedSpecified
+        {
+            get
+            {
+                return this.radial_feedFieldSpecified;
+            }
+            set
+            {
+                this.radial_feedFieldSpecified = value;
+            }
+        }
+
+        public double oscillating_amplitude
+        {
+            get
+            {
+                return this.oscillating_amplitudeField;
+            }
+            set
+            {
+                this.oscillating_amplitudeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool oscillating_amplitudeSpecified
+        {
+            get
+            {
+                return this.oscillating_amplitudeFieldSpecified;
+            }
+            set
+            {
+                this.oscillating_amplitudeFieldSpecified = value;
+            }
+        }
+
+        public double oscillating_feed
+        {
+            get
+            {
+                return this.oscillating_feedField;
+            }
+            set
+            {
+                this.oscillating_feedField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool oscillating_feedSpecified
+        {
+            get
+            {
+                return this.oscillating_feedFieldSpecified;
+            }
+            set
+            {
+                this.oscillating_feedFieldSpecified = value;
+            }
+        }
+
+        public double rotatory_speed_workpiece
+        {
+            get
+            {
+                return this.rotatory_speed_workpieceField;
+            }
+            set
+            {
+                this.rotatory_speed_workpieceField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rotatory_speed_workpieceSpecified
+        {
+            get
+            {
+                return this.rotatory_speed_workpieceFieldSpecified;
+            }
+            set
+            {
+                this.rotatory_speed_workpieceFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
+        public string stroke_number_for_sparkling_out
+        {
+            get
+            {
+                return this.stroke_number_for_sparkling_outField;
+            }
+            set
+            {
+                this.stroke_number_for_sparkling_outField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
+        public string dressing_cycle
+        {
+            get
+            {
+                return this.dressing_cycleField;
+            }
+            set
+            {
+                this.dressing_cycleField = value;
+            }
+        }
+
+        public double coolant_intensity
+        {
+            get
+            {
+                return this.coolant_intensityField;
+            }
+            set
+            {
+                this.coolant_intensityField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool coolant_intensitySpecified
+        {
+            get
+            {
+                return this.coolant_intensityFieldSpecified;
+            }
+            set
+            {
+                this.coolant_intensityFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("correction_settings_honing")]
+        public processHoning_strategy_setCorrection_settings_honing[] correction_settings_honing
+        {
+            get
+            {
+                return this.correction_settings_honingField;
+            }
+            set
+            {
+                this.correction_settings_honingField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified, DataType = "integer")]
+        public string set_number
+        {
+            get
+            {
+                return this.set_numberField;
+            }
+            set
+            {
+                this.set_numberField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public DryWetType type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool typeSpecified
+        {
+            get
+            {
+                return this.typeFieldSpecified;
+            }
+            set
+            {
+                this.typeFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public FlankTypeAll flank
+        {
+            get
+            {
+                return this.flankField;
+            }
+            set
+            {
+                this.flankField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,296 @@
+using System.Xml.Serialization;
+
+// Dieser Quellcode wurde automatisch generiert von xsd, Version=4.6.1590.0.
+
+namespace Dorlario.GDE.GDE3_0
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class tool_internal_descriptionProfile_cutter_disc
+    {
+
+        private double outer_diameterField;
+
+        private double max_cutting_speedField;
+
+        private bool max_cutting_speedFieldSpecified;
+
+        private double swivel_angleField;
+
+        private bool swivel_angleFieldSpecified;
+
+        private PosDoubleFlankType[] tip_radius_discField;
+
+        private object itemField;
+
+        private ItemChoiceType16 itemElementNameField;
+
+        private double backlashField;
+
+        private bool backlashFieldSpecified;
+
+        private double clearance_between_disc_rootField;
+
+        private bool clearance_between_disc_rootFieldSpecified;
+
+        private PosDoubleFlankType[] tip_chamfer_diameterField;
+
+        private DoubleFlankType[] tip_chamfer_angleField;
+
+        private PosDoubleFlankType[] transition_chamfer_radiusField;
+
+        private PosDoubleFlankType[] cutting_root_form_diameterField;
+
+        private PosDoubleFlankType[] cutting_root_diameterField;
+
+        private tool_design_profile[] tool_design_profileField;
+
+        private FlankTypeAll flankField;
+
+        public double outer_diameter
+        {
+            get
+            {
+                return this.outer_diameterField;
+            }
+            set
+            {
+                this.outer_diameterField = value;
+            }
+        }
+
+        public double max_cutting_speed
+        {
+            get
+            {
+                return this.max_cutting_speedField;
+            }
+            set
+            {
+                this.max_cutting_speedField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool max_cutting_speedSpecified
+        {
+            get
+            {
+                return this.max_cutting_speedFieldSpecified;
+            }
+            set
+            {
+                this.max_cutting_speedFieldSpecified = value;
+            }
+        }
+
+        public double swivel_angle
+        {
+            get
+            {
+                return this.swivel_angleField;
+            }
+            set
+            {
+                this.swivel_angleField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool swivel_angleSpecified
+        {
+            get
+            {
+                return this.swivel_angleFieldSpecified;
+            }
+            set
+            {
+                this.swivel_angleFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("tip_radius_disc")]
+        public PosDoubleFlankType[] tip_radius_disc
+        {
+            get
+            {
+                return this.tip_radius_discField;
+            }
+            set
+            {
+                this.tip_radius_discField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("double_flank_cut", typeof(object))]
+        [System.Xml.Serialization.XmlElementAttribute("single_flank_cut", typeof(object))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType16 ItemElementName
+        {
+            get
+            {
+                return this.itemElementNameField;
+            }
+            set
+            {
+                this.itemElementNameField = value;
+            }
+        }
+
+        public double backlash
+        {
+            get
+            {
+                return this.backlashField;
+            }
+            set
+            {
+                this.backlashField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool backlashSpecified
+        {
+            get
+            {
+                return this.backlashFieldSpecified;
+            }
+            set
+            {
+                this.backlashFieldSpecified = value;
+            }
+        }
+
+        public double clearance_between_disc_root
+        {
+            get
+            {
+                return this.clearance_between_disc_rootField;
+            }
+            set
+            {
+                this.clearance_between_disc_rootField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool clearance_between_disc_rootSpecified
+        {
+            get
+            {
+                return this.clearance_between_disc_rootFieldSpecified;
+            }
+            set
+            {
+                this.clearance_between_disc_rootFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("tip_chamfer_diameter")]
+        public PosDoubleFlankType[] tip_chamfer_diameter
+        {
+            get
+            {
+                return this.tip_chamfer_diameterField;
+            }
+            set
+            {
+                this.tip_chamfer_diameterField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("tip_chamfer_angle")]
+        public DoubleFlankType[] tip_chamfer_angle
+        {
+            get
+            {
+                return this.tip_chamfer_angleField;
+            }
+            set
+            {
+                this.tip_chamfer_angleField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("transition_chamfer_radius")]
+        public PosDoubleFlankType[] transition_chamfer_radius
+        {
+            get
+            {
+                return this.transition_chamfer_radiusField;
+            }
+            set
+            {
+                this.transition_chamfer_radiusField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("cutting_root_form_diameter")]
+        public PosDoubleFlankType[] cutting_root_form_diameter
+        {
+            get
+            {
+                return this.cutting_root_form_diameterField;
+            }
+            set
+            {
+                this.cutting_root_form_diameterField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("cutting_root_diameter")]
+        public PosDoubleFlankType[] cutting_root_diameter
+        {
+            get
+            {
+                return this.cutting_root_diameterField;
+            }
+            set
+            {
+                this.cutting_root_diameterField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("tool_design_profile")]
+        public tool_design_profile[] tool_design_profile
+        {
+            get
+            {
+                return this.tool_design_profileField;
+            }
+            set
+            {
+                this.tool_design_profileField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public FlankTypeAll flank
+        {
+            get
+            {
+                return this.flankField;
+            }
+            set
+            {
+                this.flankField = value;
+            }
+        }
+    }
+}
