@@ -7,6 +7,252 @@ namespace Dorlario.GDE.GDE3_0
 {
     [Serializable]
     [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum CountDirectionType
+    {
+        clockwise,
+        counterclockwise,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum Direction
+    {
+        left,
+        right,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum DirectionAll
+    {
+        left,
+        right,
+        both,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum DirectionClimbCounter
+    {
+        climb,
+        counter,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum DryWetType
+    {
+        dry,
+        wet,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum FilterType
+    {
+        filtered,
+        unfiltered,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum FlankTypeAll
+    {
+        both,
+        left,
+        right,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum Item1ChoiceType
+    {
+        non_topping_tool,
+        topping_tool,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum Item1ChoiceType1
+    {
+        non_topping_tool,
+        topping_tool,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum Item1ChoiceType2
+    {
+        dressable,
+        not_dressable,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum Item1ChoiceType3
+    {
+        dressable,
+        not_dressable,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType10
+    {
+        gap_1,
+        keyway,
+        none,
+        other,
+        tooth_1,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType11
+    {
+        relief_datum_diameter,
+        relief_datum_length,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType13
+    {
+        activated,
+        none,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType14
+    {
+        normal_diametral_pitch,
+        normal_module,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType15
+    {
+        normal_diametral_pitch,
+        normal_module,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType16
+    {
+        double_flank_cut,
+        single_flank_cut,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType17
+    {
+        double_flank_grinding,
+        single_flank_grinding,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType18
+    {
+        normal_diametral_pitch,
+        normal_module,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType19
+    {
+        normal_diametral_pitch,
+        normal_module,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType5
+    {
+        clockwise,
+        counterclockwise,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType6
+    {
+        off,
+        on,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType7
+    {
+        centers,
+        cylinder,
+        gearing,
+        plane_plus_circle,
+        root_cylinder,
+        tip_cylinder,
+        two_circle,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType8
+    {
+        datum_face,
+        non_datum_face,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    [XmlType(IncludeInSchema = false)]
+    public enum ItemChoiceType9
+    {
+        between_centers,
+        chuck,
+        free_support,
+        mandrel,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum LinDegresType
+    {
+        linear,
+        degressive,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
+    public enum LoadType
+    {
+        drive,
+        coast,
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "4.6.1590.0")]
     public enum MaxMinTolStdType_diaAccuracy_grade_standard_diaStandard
     {
         DIN_ISO_286_1990,

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+namespace Dorlario.GDE.GDE3_0
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class process_data
+    {
+        private process[] processField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("process")]
+        public process[] process
+        {
+            get
+            {
+                return this.processField;
+            }
+            set
+            {
+                this.processField = value;
+            }
+        }
+    }
+}
