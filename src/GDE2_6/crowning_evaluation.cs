@@ -91,4 +91,26 @@ namespace Dorlario.GDE.GDE2_6 {
       }
     }
   }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum crowning_evaluationMethod_without_relief_profile {
+    Evaluation_VDI_2612B1_2018_2A,
+    Evaluation_VDI_2612B1_2018_2B,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum crowning_evaluationMethod_relief_profile {
+    Evaluation_VDI_2612B1_2018_6A,
+    Evaluation_VDI_2612B1_2018_6B,
+    Evaluation_VDI_2612B1_2018_6C,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum crowning_evaluationMethod_relief_helix {
+    Evaluation_VDI_2612B1_2018_7A,
+    Evaluation_VDI_2612B1_2018_7B,
+  }
 }

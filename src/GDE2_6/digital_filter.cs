@@ -36,4 +36,12 @@ namespace Dorlario.GDE.GDE2_6 {
       }
     }
   }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum digital_filterFilter_type {
+    Gauss50,
+    [System.Xml.Serialization.XmlEnumAttribute("2RC75")]
+    Item2RC75,
+  }
 }

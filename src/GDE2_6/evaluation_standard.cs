@@ -43,4 +43,11 @@ namespace Dorlario.GDE.GDE2_6 {
       }
     }
   }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum evaluation_standardStandard {
+    VDI_2607ff_2000,
+    VDI_2612B1_2018,
+  }
 }

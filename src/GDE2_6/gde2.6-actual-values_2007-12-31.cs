@@ -87,6 +87,16 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum space_width_actualPoints {
+        profile,
+        helix,
+        pitch,
+        runout,
+        space_width,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]
@@ -678,6 +688,22 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum eEval {
+        single,
+        min,
+        max,
+        mean,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum eFlank {
+        left,
+        right,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]
@@ -1176,6 +1202,22 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum roughness_profile_resultsEval {
+        min,
+        max,
+        mean,
+        single,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum roughness_profile_resultsFlank {
+        left,
+        right,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]
@@ -1408,6 +1450,14 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum roughness_profile_actual_setProfile_type {
+        total_profile,
+        primary_profile,
+        roughness_profile,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]
@@ -1584,5 +1634,28 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.lsField = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class roughness_helix_actual_set {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum roughness_helix_resultsEval {
+        min,
+        max,
+        mean,
+        single,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum roughness_helix_resultsFlank {
+        left,
+        right,
     }
 }

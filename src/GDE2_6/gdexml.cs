@@ -51,6 +51,22 @@ namespace Dorlario.GDE.GDE2_6 {
         }
         
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    public enum ItemsChoiceType {
+        number,
+        number_uniformly,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum tooth_numbersType {
+        all,
+        uniformly,
+        selected,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -172,6 +188,36 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
         
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum helix_waviness_evaluationEvaluation_method {
+        best_fit_sine,
+        FFT,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum helix_waviness_evaluationForm_correction_type {
+        modification_elimination,
+        no_elimination,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum helix_waviness_evaluationPitch_correction_type {
+        pitch_elimination,
+        no_elimination,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum helix_waviness_evaluationEvaluation_type {
+        common_evaluation,
+        single_curve,
+        mean_curve,
+        mean_spectrum,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -297,6 +343,14 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.positionField = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum roughness_profile_evaluationFlank {
+        both,
+        left,
+        right,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -450,6 +504,14 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum profile_roughness_evaluation_setProfile_type {
+        total_profile,
+        primary_profile,
+        roughness_profile,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -492,6 +554,19 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.standardFieldSpecified = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum digital_filter_roughnessStandard {
+        Gauss50_ISO_11562_1996,
+        [System.Xml.Serialization.XmlEnumAttribute("2RC75_DIN_4768_1974")]
+        Item2RC75_DIN_4768_1974,
+        ISO_16610_21,
+        ISO_16610_22,
+        ISO_16610_31,
+        ISO_16610_32,
+        ISO_13565_1,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -616,6 +691,14 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum roughness_helix_evaluationFlank {
+        both,
+        left,
+        right,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -737,6 +820,14 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum helix_roughness_evaluation_setProfile_type {
+        total_profile,
+        primary_profile,
+        roughness_profile,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -819,6 +910,28 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    public partial class reference_diameter {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum pitch_evaluationFlank {
+        both,
+        left,
+        right,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum pitch_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -870,6 +983,13 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.evaluation_methodField = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum pitch_waviness_evaluationEvaluation_method {
+        best_fit_sine,
+        FFT,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -925,6 +1045,13 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum runout_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -979,6 +1106,13 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum tooth_thickness_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -1021,6 +1155,13 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.evaluation_methodFieldSpecified = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum size_over_balls_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -1065,6 +1206,13 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum size_over_one_ball_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -1108,6 +1256,13 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum size_over_pins_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -1150,6 +1305,13 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.evaluation_methodFieldSpecified = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    public enum span_size_evaluationEvaluation_method {
+        single_flank,
+        double_flank,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -1294,6 +1456,14 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    public enum ItemChoiceType1 {
+        relief_datum_diameter,
+        relief_datum_length,
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [Serializable()]
@@ -1337,6 +1507,14 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.relief_depthField = value;
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+    public enum ItemChoiceType2 {
+        relief_datum_diameter,
+        relief_datum_length,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]

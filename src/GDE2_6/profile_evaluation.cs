@@ -192,4 +192,19 @@ namespace Dorlario.GDE.GDE2_6 {
       }
     }
   }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum profile_evaluationFlank {
+    both,
+    left,
+    right,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum profile_evaluationMethod_design_profile {
+    Evaluation_VDI_2612B1_2018_8A,
+    Evaluation_VDI_2612B1_2018_8B,
+  }
 }

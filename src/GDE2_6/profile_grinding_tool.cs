@@ -223,6 +223,15 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum profile_grinding_discFlank {
+        both,
+        left,
+        right,
+    }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]

@@ -124,6 +124,36 @@ namespace Dorlario.GDE.GDE2_6 {
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
   [System.SerializableAttribute()]
+  public enum profile_waviness_evaluationEvaluation_method {
+    best_fit_sine,
+    FFT,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum profile_waviness_evaluationForm_correction_type {
+    modification_elimination,
+    no_elimination,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum profile_waviness_evaluationPitch_correction_type {
+    pitch_elimination,
+    no_elimination,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum profile_waviness_evaluationEvaluation_type {
+    common_evaluation,
+    single_curve,
+    mean_curve,
+    mean_spectrum,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   public partial class evaluation_betaw_profile {

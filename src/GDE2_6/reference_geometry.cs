@@ -50,6 +50,15 @@ namespace Dorlario.GDE.GDE2_6 {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum reference_geometryFlank {
+        both,
+        left,
+        right,
+    }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
@@ -284,6 +293,14 @@ namespace Dorlario.GDE.GDE2_6 {
                 this.valueField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    public enum tip_radiusType {
+        full_radius,
+        radius,
     }
     
     /// <remarks/>

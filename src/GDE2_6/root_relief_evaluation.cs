@@ -99,4 +99,19 @@ namespace Dorlario.GDE.GDE2_6 {
       }
     }
   }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum root_relief_evaluationType_regression {
+    Evaluation_VDI_2612B1_2018_3A,
+    Evaluation_VDI_2612B1_2018_3B,
+    Evaluation_VDI_2612B1_2018_3C,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum root_relief_evaluationMethod_relief {
+    Evaluation_VDI_2612B1_2018_4A,
+    Evaluation_VDI_2612B1_2018_4B,
+  }
 }

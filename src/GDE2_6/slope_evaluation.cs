@@ -67,4 +67,18 @@ namespace Dorlario.GDE.GDE2_6 {
       }
     }
   }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum slope_evaluationMethod_without_relief_profile {
+    Evaluation_VDI_2612B1_2018_1A,
+    Evaluation_VDI_2612B1_2018_1B,
+  }
+
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+  [System.SerializableAttribute()]
+  public enum slope_evaluationMethod_relief_profile {
+    Evaluation_VDI_2612B1_2018_5A,
+    Evaluation_VDI_2612B1_2018_5B,
+  }
 }
