@@ -90,14 +90,15 @@ namespace Dorlario.GDE
             else
                 Log.Debug("File was read successfully! Version 3.0");
 
-            // If both versions load, the 3.0 result wins because it is assigned last. If neither
+            // XmlSerializer skips unknown elements, so a 2.6 file reads as 3.0 as well: the root's
+            // version attribute decides, and only a file that says 2.6 stays V26. If neither
             // loads, args stays null and no event is raised.
             NewGdeFileReadEventArgs args = null;
             if (oldObject != null)
             {
                 args = new NewGdeFileReadEventArgs(NewGdeFileReadEventArgs.eVersion.V26, oldObject);
             }
-            if (newObject != null)
+            if (newObject != null && newObject.version != "2.6")
             {
                 args = new NewGdeFileReadEventArgs(NewGdeFileReadEventArgs.eVersion.V30, newObject);
             }

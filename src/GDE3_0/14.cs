@@ -451,7 +451,7 @@ namespace Dorlario.GDE.GDE3_0 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute("tip_radius_disc", Namespace="http://www.vdi.de/xml/2610", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("tip_radius_disc", IsNullable=false)]
     public partial class PosDoubleFlankType {
         
         private FlankTypeAll flankField;

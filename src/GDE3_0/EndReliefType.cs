@@ -8,7 +8,7 @@ namespace Dorlario.GDE.GDE3_0
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlRootAttribute("end_relief_datum_face", Namespace = "http://www.vdi.de/xml/2610", IsNullable = false)]
+	[System.Xml.Serialization.XmlRootAttribute("end_relief_datum_face", IsNullable = false)]
 	public partial class EndReliefType
 	{
 		/// <remarks />

@@ -9,7 +9,7 @@ namespace Dorlario.GDE.GDE3_0
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlRootAttribute("root_relief", Namespace = "http://www.vdi.de/xml/2610", IsNullable = false)]
+	[System.Xml.Serialization.XmlRootAttribute("root_relief", IsNullable = false)]
 	public partial class TipRootReliefType
 	{
 		/// <remarks />
