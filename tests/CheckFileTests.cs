@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Threading.Tasks;
+using System.Threading;
 using Dorlario.GDE;
 using Serilog;
 using Serilog.Core;
@@ -186,17 +186,19 @@ namespace Dorlario.GDE.Tests
         }
 
         [Fact]
-        public async Task ReadFile_FileLockedForLessThanTheRetries_IsReadOnceReleased()
+        public void ReadFile_FileLockedForLessThanTheRetries_IsReadOnceReleased()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
             File.Copy(Data("gde30.xml"), path);
             try
             {
                 var locked = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
-                var release = Task.Delay(600).ContinueWith(t => locked.Dispose());
+                // Its own thread, not the pool, so that a busy machine cannot hold the lock past the tries.
+                var release = new Thread(() => { Thread.Sleep(400); locked.Dispose(); });
+                release.Start();
 
                 var args = CheckFile.ReadFile(path);
-                await release;
+                release.Join();
 
                 Assert.Equal(NewGdeFileReadEventArgs.eVersion.V30, args.Version);
                 Assert.DoesNotContain(logged, e => e.Level == LogEventLevel.Error);
