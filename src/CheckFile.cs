@@ -67,10 +67,16 @@ namespace Dorlario.GDE
 
                 // Each deserialize gets its own reader because the first one consumes the string.
                 // If any step throws, the exception is swallowed and every object not yet assigned
-                // stays null. A file that throws for 2.6 therefore never gets a 3.0 attempt.
-                using (TextReader reader = new StringReader(xmlString))
+                // stays null. A file that throws for 2.6 still gets its 3.0 attempt.
+                try
                 {
-                    oldObject = (GDE2_6.gear_data_exchange_format)oldSerializer.Deserialize(reader);
+                    using (TextReader reader = new StringReader(xmlString))
+                    {
+                        oldObject = (GDE2_6.gear_data_exchange_format)oldSerializer.Deserialize(reader);
+                    }
+                }
+                catch (Exception)
+                {
                 }
                 using (TextReader reader = new StringReader(xmlString))
                 {
@@ -124,7 +130,7 @@ namespace Dorlario.GDE
         private static string RemoveTypeTagFromXml(string xml)
         {
 
-            string pattern = @"\s+(?:xmlns|xmlns:(?:xsi|xsd))=""\w+\S+""";
+            string pattern = @"\s+(?:xmlns|xmlns:xsd)=""\w+\S+""";
 
             //if attributes were found, remove the tag!!
             if (!String.IsNullOrEmpty(xml) && Regex.IsMatch(xml, pattern))

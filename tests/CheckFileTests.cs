@@ -140,11 +140,11 @@ namespace Dorlario.GDE.Tests
         }
 
         [Fact]
-        public void ReadFile_RootWithNamespaceDeclarations_ReadsAsWithout()
+        public void ReadFile_RootWithNamespaceDeclarationsAndSchemaLocation_ReadsAsWithout()
         {
             string text = File.ReadAllText(Data("gde30.xml"));
             string declared = " xmlns=\"http://www.example.com/gde\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\""
-                + " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" version=\"3.0\">";
+                + " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xsi:schemaLocation=\"http://www.example.com/gde gde.xsd\" version=\"3.0\">";
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
             File.WriteAllText(path, text.Replace(" version=\"3.0\">", declared));
             try

@@ -874,7 +874,7 @@ namespace Dorlario.GDE.GDE3_0
         ANSI_B921_1996,
         DIN_5480_2006,
         DIN_5481_2019,
-        [XmlEnum(" ISO_4156-1_2005")]
+        [XmlEnum("ISO_4156-1_2005")]
         ISO_41561_2005,
     }
 
