@@ -27,17 +27,16 @@ namespace Dorlario.GDE
         {
             int maxCount = 5;
             int count = 0;
-            bool lockedFile = false;
+            bool fileOpened = false;
             //Open stream to check, if the file is locked
-            while(!lockedFile && count<maxCount)
+            while(!fileOpened && count<maxCount)
             {
                 try
                 {
-                    // The flag only means the file could be opened for reading. It is set once the
-                    // open succeeds, and the stream is closed again at once.
+                    // The stream is closed again at once.
                     using(FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read)) 
                     {
-                        lockedFile=true;
+                        fileOpened=true;
                     }
                 }
                 catch (Exception ex)
@@ -60,7 +59,7 @@ namespace Dorlario.GDE
             {
                 // Namespace attributes are stripped first so that both serializers see the
                 // elements without a namespace.
-                string xmlString = RemoveTypeTagFromXml(File.ReadAllText(filename));
+                string xmlString = RemoveNamespaceAttributesFromXml(File.ReadAllText(filename));
                 XmlSerializer oldSerializer = new XmlSerializer(typeof(GDE2_6.gear_data_exchange_format));
                 XmlSerializer newSerializer = new XmlSerializer(typeof(GDE3_0.gear_data_exchange_format));
 
@@ -127,7 +126,7 @@ namespace Dorlario.GDE
 
         #region Private Methods
 
-        private static string RemoveTypeTagFromXml(string xml)
+        private static string RemoveNamespaceAttributesFromXml(string xml)
         {
 
             string pattern = @"\s+(?:xmlns|xmlns:xsd)=""\w+\S+""";
